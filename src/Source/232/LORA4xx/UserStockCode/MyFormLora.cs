@@ -11,61 +11,6 @@ namespace BRAVETO
     public partial class From_LORA4XX : Form
     {
 
-        _ModbusProReg gModbusProReg;
-        
-
-        private const int C_ADDR_IPVALUE2 = 10; //IPV4地址字节从左往右第二个 用于LORA遥控板
-        private const int C_ADDR_LORA_POWER = 19;
-        private const int C_ADDR_LORA_LOWADDR = 21;
-        private const int C_ADDR_LORA_HIGHADDR = 22;
-        private const int C_ADDR_LORA_BAND = 23;
-        private const int C_ADDR_LORA_SPFT = 24;
-        private const int C_ADDR_LORA_CDRT = 25;       
-        private const int C_ADDR_LORA_PASS = 26;
-        private const int C_ADDR_LORA_REMOTE = 28;
-        private const int C_ADDR_REMOTE_ADDR_OR_MODE = 29;
-        private const int C_ADDR_AES_DATA1 = 30;
-        private const int C_ADDR_REMOTE_TIME = 34;
-
-
-        private const int C_KEY3_JOG_TIME = 42;
-
-        #region Variables
-        ComboBox comboBoxSetLoraCom;
-        TextBox textBoxSetRemoteTime;
-        TextBox textBoxSetRemoteAddr;
-        ComboBox comboBoxSetLoraRemote;
-        ComboBox comboBoxSetAES;
-        TextBox textBoxSetAESData1;
-        private System.Windows.Forms.ComboBox comboBox_PASS;
-        private System.Windows.Forms.ComboBox comboBox_ExK;
-        private System.Windows.Forms.ComboBox comboBox_errRate;
-        private System.Windows.Forms.ComboBox comboBox_dk;
-        private System.Windows.Forms.TextBox textBox_addrLow;
-        private System.Windows.Forms.ComboBox comboBox_Power;
-        private System.Windows.Forms.TextBox textBoxSoftVer;
-        private System.Windows.Forms.TextBox textBox_DeviceId;
-        private System.Windows.Forms.TextBox textBox_DeviceAddr;
-        private System.Windows.Forms.ComboBox setParaUartBaudCbX;
-        private System.Windows.Forms.ComboBox setParaUartStopNumCbX;
-        private System.Windows.Forms.ComboBox setParaUartDataNumCbX;
-        private System.Windows.Forms.ComboBox setParaUartCheckNumCbX;
-        private System.Windows.Forms.TextBox textBox_BusErrTime;
-        private System.Windows.Forms.CheckBox checkBox_BusErrHold;
-        private System.Windows.Forms.CheckBox checkBox_BusErrRst;
-        private System.Windows.Forms.TextBox textBox_idHigh;
-        private System.Windows.Forms.GroupBox groupBox_8862_Ai;
-        private System.Windows.Forms.GroupBox groupBox_8862_Ao;
-        private System.Windows.Forms.GroupBox groupBox_8862_Do;
-        private System.Windows.Forms.GroupBox groupBox_8862_Di;
-        private System.Windows.Forms.ComboBox comboBoxSetRemoteMode;
-        _MD_ACKRegs gsMD_ACKRegs;
-        private _MD_ParaReg mMD_ParaReg;
-        private _MD_ScanRegs gsMDScanRegs = new _MD_ScanRegs();
-        private SerialPort uartForMD_sp = null;
-        private int lorasFlag = 0; //0:lora2 / 1 :loras
-
-        #endregion
 
         #region Button Click
 
