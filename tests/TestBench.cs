@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace BRAVETO.Tests
+{
+    // 测试台: 设备替身 (stubs/with-device.sh 启动) 与窗体驱动
+    static class Bench
+    {
+        public static string Com { get { return Environment.GetEnvironmentVariable("BRAVETO_COM"); } }
+        public static string TcpPort { get { return Environment.GetEnvironmentVariable("BRAVETO_DEVICE_TCP"); } }
+        static string LogPath { get { return Environment.GetEnvironmentVariable("BRAVETO_DEVICE_LOG"); } }
+
+        // 弹出的消息框: 记下内容并关掉
+        public static readonly List<string> Boxes = new List<string>();
+        static System.Windows.Forms.Timer boxCloser;
+
+        public static T Show<T>() where T : Form, new()
+        {
+            if (boxCloser == null)
+            {
+                boxCloser = new System.Windows.Forms.Timer { Interval = 50 };
+                boxCloser.Tick += (s, e) =>
+                {
+                    foreach (Form o in Application.OpenForms)
+                    {
+                        if (o.GetType().Name == "MessageBoxForm")
+                        {
+                            FieldInfo f = o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                            lock (Boxes) Boxes.Add((string)f.GetValue(o));
+                            o.Close();
+                            break;
+                        }
+                    }
+                };
+                boxCloser.Start();
+            }
+            lock (Boxes) Boxes.Clear();
+            T form = new T();
+            form.Show();
+            Pump(300);
+            return form;
+        }
+
+        public static T Get<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static void Pump(int ms)
+        {
+            Wait(() => false, ms);
+        }
+
+        // 一边处理消息一边等条件成立
+        public static bool Wait(Func<bool> cond, int ms = 5000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                if (cond()) return true;
+                Thread.Sleep(10);
+            }
+            return cond();
+        }
+
+        public static bool WaitBox(string text, int ms = 5000)
+        {
+            return Wait(() => { lock (Boxes) return Boxes.Contains(text); }, ms);
+        }
+
+        public static int LogMark()
+        {
+            return File.ReadAllLines(LogPath).Length;
+        }
+
+        // 设备替身自 mark 起收到的请求 (十六进制, 如 "RTU< 01 29 00 13 00 0A")
+        public static bool WaitRx(int mark, string prefix, int ms = 5000)
+        {
+            return Wait(() => File.ReadAllLines(LogPath).Skip(mark).Any(l => l.StartsWith(prefix)), ms);
+        }
+
+        // 暂停 / 继续设备替身进程 (模拟设备停止应答)
+        public static void Device(bool run)
+        {
+            Process.Start("kill", (run ? "-CONT " : "-STOP ") + Environment.GetEnvironmentVariable("BRAVETO_DEVICE_PID")).WaitForExit();
+        }
+    }
+}
