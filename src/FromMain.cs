@@ -180,7 +180,7 @@ namespace BRAVETO
                 tt = (short)(ii[C_ADDR_LORA_REMOTE]);
                 if (tt >= 0 && tt <= 1)
                 {
-                    comboBoxSetLoraCom.SelectedIndex = tt;
+                    comboBoxSetLoraRemote.SelectedIndex = tt;
                 }
                 tt = (short)(ii[C_ADDR_AES_DATA1]);
                 textBoxSetAESData1.Text = (MY_DataChange.getIntTo_hexStr((short)(tt)));
@@ -195,10 +195,10 @@ namespace BRAVETO
                 textBoxSetAESData4.Text = (MY_DataChange.getIntTo_hexStr((short)(tt)));
 
                 tt = ii[C_ADDR_REMOTE_ADDR_OR_MODE];
-                textBoxSetAESData1.Text = tt.ToString();
+                textBoxSetRemoteAddr.Text = tt.ToString();
 
                 tt = ii[C_ADDR_REMOTE_TIME];
-                textBoxSetAESData1.Text = tt.ToString();
+                textBoxSetRemoteTime.Text = tt.ToString();
 
             }
             else if (gSysWorkMode == 0x45)
@@ -527,6 +527,7 @@ namespace BRAVETO
             txBoxAI_Len.Text = "0";
             txBoxAO_Len.Text = "0";
             gLenOfDI = gLenOfDO = gLenOfAI = gLenOfAO = 0;
+            gDeviceType = 0;//重新选择产品时清除设备类型10
 
             int type =255;
             String tS = coBox_ProductType.Text.ToString();
@@ -715,6 +716,7 @@ namespace BRAVETO
 
         private void cfgSystemState()
         {
+            gDeviceType = 0;//重新选择模式时清除设备类型10
             if (comboBox_Type.SelectedIndex == 3 )
             {
                 gSysWorkMode = 0x4c;//Lora

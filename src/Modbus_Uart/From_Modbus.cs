@@ -241,7 +241,7 @@ namespace BRAVETO
             if (gSysWorkMode == 67)
             {
                 sendBuffer = tempPack.makeModbusRtu_Packaget(6, addrRegAddrL, 2, regData, 2); // for RTU master mode
-                sendBufferH = tempPack.makeModbusRtu_Packaget(6, addrRegAddrH, 2, regData, 2); // for RTU master mode
+                sendBufferH = tempPack.makeModbusRtu_Packaget(6, addrRegAddrH, 2, regData1, 2); // for RTU master mode
             }
             else if (gSysWorkMode == 76)
             {
@@ -253,12 +253,12 @@ namespace BRAVETO
                 if (sMode == true)
                 {
                     sendBuffer = tempPack.makeModbusTcp_Packaget(41, addrRegAddrL, 1, regData, 1);  // for tcp server
-                    sendBufferH = tempPack.makeModbusTcp_Packaget(42, addrRegAddrH, 1, regData, 1);  // for tcp server
+                    sendBufferH = tempPack.makeModbusTcp_Packaget(42, addrRegAddrH, 1, regData1, 1);  // for tcp server
                 }
                 else
                 {
                     sendBuffer = tempPack.makeModbusTcp_Packaget(6, addrRegAddrL, 2, regData, 2);  // for tcp client 
-                    sendBufferH = tempPack.makeModbusTcp_Packaget(6, addrRegAddrH, 2, regData, 2);  // for tcp client 
+                    sendBufferH = tempPack.makeModbusTcp_Packaget(6, addrRegAddrH, 2, regData1, 2);  // for tcp client 
                 }
             }
             g_UartProReg.txMsgLen = sendBuffer.Length;
