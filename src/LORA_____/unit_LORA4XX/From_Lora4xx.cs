@@ -333,7 +333,7 @@ namespace BRAVETO
             {
                 return;
             }
-            if (yNumFor_MDReg.deviceType == 8862) { return; }
+            if (yNumFor_MDReg.deviceType == 8862) { readParmFlag = true; return; }
 
 
             hpcValue = (int)inputData[27];

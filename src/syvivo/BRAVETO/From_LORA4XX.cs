@@ -145,7 +145,7 @@ namespace BRAVETO
 						   {
 							   rstFinFlag = true;
 
-							   setUartBaudCb.SelectedIndex = setParaUartBaudCbX.SelectedIndex;
+							   setUartBaudCb.SelectedIndex = (yNumFor_MDReg.deviceType == 8862) ? setParaUartBaudCbX8862.SelectedIndex : setParaUartBaudCbX.SelectedIndex;
 							   setUartDataNumCb.SelectedIndex = setParaUartDataNumCbX.SelectedIndex;
 							   setUartCheckNumCb.SelectedIndex = setParaUartCheckNumCbX.SelectedIndex;
 							   setUartStopNumCb.SelectedIndex = setParaUartStopNumCbX.SelectedIndex;

@@ -27,7 +27,7 @@ namespace BRAVETO
                     else
                     {
                         byte[] _data = new byte[2];
-                        int modbusR_reg = 0;
+                        int modbusR_reg = 2;
 
                         _data[0] = (byte)((modbusW_reg >> 8) & 0xFF);
                         _data[1] = (byte)(modbusW_reg & 0xFF);
@@ -67,7 +67,7 @@ namespace BRAVETO
                     else
                     {
                         byte[] _data = new byte[2];
-                        int modbusR_reg = 0;
+                        int modbusR_reg = 3;
 
                         _data[0] = (byte)((modbusW_reg >> 8) & 0xFF);
                         _data[1] = (byte)(modbusW_reg & 0xFF);

@@ -40,6 +40,31 @@ namespace BRAVETO
             setMDCmdWaitACK_Para(0x3ec + 4);
         }
 
+        //设置 数据传送模式
+        private void button_LoraSetDataMode_Click(object sender, System.EventArgs e)
+        {
+            if (!uartForMD_sp.IsOpen)
+            {
+                MessageBox.Show("串口没有打开或连接已断开！", "错误提示：");
+                return;
+            }
+
+            int selVal = comboBox_mode.SelectedIndex;
+
+            int addr = C_ADDR_LORA_DATAMODE;
+            byte[] packData = new byte[2];
+            packData[0] = (byte)((selVal >> 8) & 0xff);
+            packData[1] = (byte)(selVal & 0xff);
+
+            Modbus_Pro mProgram = new Modbus_Pro((byte)Convert.ToInt32(textBox_DeviceId.Text), 0);
+            byte[] tx = mProgram.makeModbusRtu_Packaget(0x29, addr, 1, packData, 1);
+            gsMDScanRegs.reqLen = tx.Length;
+            Array.Copy(tx, gsMDScanRegs.reqBuf, gsMDScanRegs.reqLen);
+            gsMDScanRegs.triggerReqTx = true;
+
+            setMDCmdWaitACK_Para(0x3ec + 4);
+        }
+
         //设置lora的地址
         private void button_SetLoraMDAddr_Click(object sender, System.EventArgs e)
         {
@@ -531,7 +556,7 @@ namespace BRAVETO
                 return;
             }
 
-            int selVal = setParaUartBaudCbX.SelectedIndex;
+            int selVal = (yNumFor_MDReg.deviceType == 8862) ? setParaUartBaudCbX8862.SelectedIndex : setParaUartBaudCbX.SelectedIndex;
             selVal <<= 12;
             int temp = 0;
             if (setParaUartDataNumCbX.SelectedIndex == 0)
