@@ -528,6 +528,7 @@ namespace BRAVETO
             txBoxAO_Len.Text = "0";
             gLenOfDI = gLenOfDO = gLenOfAI = gLenOfAO = 0;
             gDeviceType = 0;//重新选择产品时清除设备类型10
+            gpBox_Loro.Enabled = groupBox3.Enabled = true;//设备类型10禁用的分组也恢复
 
             int type =255;
             String tS = coBox_ProductType.Text.ToString();
@@ -852,7 +853,7 @@ namespace BRAVETO
                     int serverPort = Convert.ToInt32(textBox_ConnectPort.Text); //端口号  
                     IAsyncResult asyncResult = socketOfModbus.BeginConnect(ipAdress, serverPort, null, null);
                     asyncResult.AsyncWaitHandle.WaitOne(2000, true);
-                    if (!asyncResult.IsCompleted)
+                    if (!asyncResult.IsCompleted || !socketOfModbus.Connected)//连接被拒绝时也是完成的,但没有连上
                     {
                         socketOfModbus.Close();
                         MessageBox.Show("IP或者端口号错误...", "错误提示：");                     
@@ -898,6 +899,7 @@ namespace BRAVETO
                 }
                 catch (Exception e)
                 {
+                    if (!socketMdConnected) return;//停止扫描或重连时主动关闭的连接,不是出错,不再自动重连
                     Console.WriteLine(e.Message);
                     gSocketMd_Err = true;
                 }

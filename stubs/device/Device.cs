@@ -143,6 +143,7 @@ namespace BravetoDevice
                     case 0x29:
                         ushort[] dst = fc == 6 ? holdings : paras;
                         if (addr >= dst.Length) return ExceptionReply(fc, 2);
+                        if (fc == 0x29 && addr == 9 && val == 0x55AA) return pdu;   // 软复位命令: 应答, 不是 IP 值
                         dst[addr] = (ushort)val;
                         return pdu;
                     case 15:
