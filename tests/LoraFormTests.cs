@@ -34,6 +34,16 @@ namespace BRAVETO.Tests
             Bench.Get<TextBox>(f, name).Text = text;
         }
 
+        static bool Red(Form f, string name)
+        {
+            return Bench.Get<Button>(f, name).BackColor == Color.Red;
+        }
+
+        static string Text(Form f, string name)
+        {
+            return Bench.Get<TextBox>(f, name).Text;
+        }
+
         // 选系列/型号，选替身的串口，打开并等参数读取成功
         static From_LORA4XX Open(int series, int model)
         {
@@ -153,6 +163,7 @@ namespace BRAVETO.Tests
             }
         }
 
+        // 刷新串口列表，开串口扫描: 读参数填入界面、状态 已连接；再点关闭
         [Fact]
         public void OpenScanReadsParametersAndCloses()
         {
@@ -169,10 +180,10 @@ namespace BRAVETO.Tests
                 Click(f, "button_OpenConnect");
                 Assert.True(Bench.WaitRx(mark, "RTU< 01 28 00 00 00 2B"));
                 Assert.True(Bench.WaitBox(Reread));
-                Assert.Equal("1", Bench.Get<TextBox>(f, "textBox_DeviceAddr").Text);
-                Assert.Equal("433", Bench.Get<TextBox>(f, "textbox_txFrep").Text);
-                Assert.Equal("1300", Bench.Get<TextBox>(f, "textBoxSoftVer").Text);
-                Assert.Equal("11111111", Bench.Get<TextBox>(f, "textBoxSetAESData1").Text);
+                Assert.Equal("1", Text(f, "textBox_DeviceAddr"));
+                Assert.Equal("433", Text(f, "textbox_txFrep"));
+                Assert.Equal("1300", Text(f, "textBoxSoftVer"));
+                Assert.Equal("11111111", Text(f, "textBoxSetAESData1"));
                 Assert.True(Bench.Wait(() => Bench.Get<Button>(f, "button_ConnStatus").Text == "已连接"));
 
                 Click(f, "button_OpenConnect");
@@ -275,7 +286,7 @@ namespace BRAVETO.Tests
                 Set(f, "button_SetLoraExK", "01 29 00 18 00 09", Reread);
                 Select(f, "comboBox_errRate", 2);
                 Set(f, "button_SetLoraErrRate", "01 29 00 19 00 03", Reread);
-                Assert.Equal("470", Bench.Get<TextBox>(f, "textbox_txFrep").Text);
+                Assert.Equal("470", Text(f, "textbox_txFrep"));
                 Assert.Equal(10, Bench.Get<ComboBox>(f, "comboBox_Power").SelectedIndex);
             }
             finally
@@ -307,7 +318,7 @@ namespace BRAVETO.Tests
                 Set(f, "buttonSetRemoteAddrOrMode", "01 29 00 1D 00 03", Reread);
                 Type(f, "textBoxSetRemoteTime", "1000");
                 Set(f, "buttonSetRemoteTime", "01 29 00 22 03 E8", Reread);
-                Assert.Equal("12345678", Bench.Get<TextBox>(f, "textBoxSetAESData1").Text);
+                Assert.Equal("12345678", Text(f, "textBoxSetAESData1"));
             }
             finally
             {
@@ -374,7 +385,7 @@ namespace BRAVETO.Tests
                 Set(f, "buttonWrAllParm", "01 2A 00 00 00 2B 56 " + Hex(words), "一键写入参数成功！等待重启！");
                 Assert.True(Bench.WaitRx(mark, "RTU< 01 29 00 09 55 AA"));
                 Assert.True(Bench.WaitBox("重启并读取参数成功！", 8000));
-                Assert.Equal("470", Bench.Get<TextBox>(f, "textbox_txFrep").Text);
+                Assert.Equal("470", Text(f, "textbox_txFrep"));
 
                 int[] factory = { 0, 0, 1, 0x3000, 0, 0, 0, 0, 0x0190, 0, 0, 0, 0, 0, 0, 0, 0, 433, 433, 20, 0, 0x0201, 0, 7, 8, 1, 0, 0, 0, 1,
                                   0x3131, 0x3131, 0x3131, 0x3131, 500, 0, 0, 0, 0, 500, 500, 500, 500 };
@@ -382,7 +393,7 @@ namespace BRAVETO.Tests
                 Set(f, "buttonRstFtyParm", "01 2A 00 00 00 2B 56 " + Hex(factory), "设置出厂参数成功！等待重启！");
                 Assert.True(Bench.WaitRx(mark, "RTU< 01 29 00 09 55 AA"));
                 Assert.True(Bench.WaitBox("重启并读取参数成功！", 8000));
-                Assert.Equal("433", Bench.Get<TextBox>(f, "textbox_txFrep").Text);
+                Assert.Equal("433", Text(f, "textbox_txFrep"));
             }
             finally
             {
@@ -404,25 +415,15 @@ namespace BRAVETO.Tests
                 Click(f, "buttonRemoteTestSw");
                 Assert.Equal(Color.Red, sw.BackColor);
                 Assert.True(Bench.WaitRx(mark, "RTU< 01 28 00 2B 00 02"));
-                Assert.True(Bench.Wait(() => Bench.Get<TextBox>(f, "textBoxRssi").Text == "-60dBm"));
-                Assert.Equal("9dB", Bench.Get<TextBox>(f, "textBoxSNR").Text);
+                Assert.True(Bench.Wait(() => Text(f, "textBoxRssi") == "-60dBm"));
+                Assert.Equal("9dB", Text(f, "textBoxSNR"));
                 Click(f, "buttonRemoteTestSw");
-                Assert.True(Bench.Wait(() => sw.BackColor == Color.Blue && Bench.Get<TextBox>(f, "textBoxRssi").Text == ""));
+                Assert.True(Bench.Wait(() => sw.BackColor == Color.Blue && Text(f, "textBoxRssi") == ""));
             }
             finally
             {
                 Close(f);
             }
-        }
-
-        static bool Red(Form f, string name)
-        {
-            return Bench.Get<Button>(f, name).BackColor == Color.Red;
-        }
-
-        static string Text(Form f, string name)
-        {
-            return Bench.Get<TextBox>(f, name).Text;
         }
 
         // 监视 IO: 替身的离散输入 0,2,4.. 为 1 (DI 红/黑)，输入寄存器 n = 100*(n+1)，保持寄存器为 0
