@@ -2,7 +2,7 @@
 # 替身的启动脚本：用 socat 建一对 pty，在一端启动设备替身（stubs/device，它把另一端登记到 Mono 注册表），
 # 设置 LD_PRELOAD=ptyshim.so（stubs/ptyshim.c），运行给定的命令，结束后停止这里启动的一切。
 # 用法: stubs/with-device.sh <命令...>
-# 给命令的环境变量: BRAVETO_COM（PC 端串口）、BRAVETO_DEVICE_TCP（Modbus TCP 端口，127.0.0.1）、
+# 给命令的环境变量: MONO_REGISTRY_PATH（本次的注册表）、BRAVETO_COM（PC 端串口）、BRAVETO_DEVICE_TCP（Modbus TCP 端口，127.0.0.1）、
 #                   BRAVETO_DEVICE_LOG（设备收发记录）、BRAVETO_DEVICE_PID（设备进程）
 set -u
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -24,6 +24,8 @@ trap cleanup EXIT
 for i in $(seq 50); do [ -e "$dir/ttyPC" ] && [ -e "$dir/ttyDEV" ] && break; sleep 0.1; done
 
 export LD_PRELOAD="$dir/ptyshim.so"
+# 本次运行自己的 Mono 注册表：只列出这个设备替身的串口，同时运行的几份互不干扰
+export MONO_REGISTRY_PATH="$dir/registry"
 : > "$dir/device.log"
 mono "$dir/device/BravetoDevice.exe" "$dir/ttyDEV" "$dir/ttyPC" "$port" "$dir/device.log" > "$dir/device.out" 2>&1 &
 dev_pid=$!

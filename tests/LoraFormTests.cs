@@ -72,31 +72,6 @@ namespace BRAVETO.Tests
 
         const string Reread = "读取参数成功！", SetOk = "设置成功！";
 
-        // 经替身的 Modbus TCP 口 (地址 1) 收发一个 PDU: 测试前后保存/恢复替身的参数块
-        static byte[] Tcp(params byte[] pdu)
-        {
-            using (TcpClient c = new TcpClient("127.0.0.1", int.Parse(Bench.TcpPort)))
-            {
-                NetworkStream s = c.GetStream();
-                s.ReadTimeout = 2000;
-                byte[] tx = new byte[] { 0, 1, 0, 0, 0, (byte)(pdu.Length + 1), 1 }.Concat(pdu).ToArray();
-                s.Write(tx, 0, tx.Length);
-                byte[] rx = new byte[300];
-                int n = s.Read(rx, 0, rx.Length);
-                return rx.Skip(7).Take(n - 7).ToArray();
-            }
-        }
-
-        static byte[] SaveParams()
-        {
-            return Tcp(0x28, 0, 0, 0, 45).Skip(2).ToArray();
-        }
-
-        static void RestoreParams(byte[] words)
-        {
-            Tcp(new byte[] { 0x2A, 0, 0, 0, 45, 90 }.Concat(words).ToArray());
-        }
-
         static void Close(Form f)
         {
             if (Bench.Get<Button>(f, "button_OpenConnect").BackColor == Color.Red) Click(f, "button_OpenConnect");
@@ -225,7 +200,6 @@ namespace BRAVETO.Tests
         [Fact]
         public void DeviceSettersAndReboot()
         {
-            byte[] saved = SaveParams();
             From_LORA4XX f = Open(0, 2);
             try
             {
@@ -253,7 +227,6 @@ namespace BRAVETO.Tests
             finally
             {
                 Close(f);
-                RestoreParams(saved);
             }
         }
 
@@ -261,7 +234,6 @@ namespace BRAVETO.Tests
         [Fact]
         public void LoraRadioSetters()
         {
-            byte[] saved = SaveParams();
             From_LORA4XX f = Open(0, 2);
             try
             {
@@ -292,7 +264,6 @@ namespace BRAVETO.Tests
             finally
             {
                 Close(f);
-                RestoreParams(saved);
             }
         }
 
@@ -300,7 +271,6 @@ namespace BRAVETO.Tests
         [Fact]
         public void LoraLinkSetters()
         {
-            byte[] saved = SaveParams();
             From_LORA4XX f = Open(0, 2);
             try
             {
@@ -323,7 +293,6 @@ namespace BRAVETO.Tests
             finally
             {
                 Close(f);
-                RestoreParams(saved);
             }
         }
 
@@ -331,7 +300,6 @@ namespace BRAVETO.Tests
         [Fact]
         public void LorasSwitchSetters()
         {
-            byte[] saved = SaveParams();
             From_LORA4XX f = Open(0, 2);
             try
             {
@@ -358,7 +326,6 @@ namespace BRAVETO.Tests
             finally
             {
                 Close(f);
-                RestoreParams(saved);
             }
         }
 
@@ -371,9 +338,9 @@ namespace BRAVETO.Tests
         [Fact]
         public void WriteAllAndFactoryReset()
         {
-            byte[] saved = SaveParams();
-            int[] words = Enumerable.Range(0, 43).Select(i => saved[2 * i] << 8 | saved[2 * i + 1]).ToArray();
             From_LORA4XX f = Open(0, 2);
+            byte[] saved = Bench.Tcp(0x28, 0, 0, 0, 45).Skip(2).ToArray();
+            int[] words = Enumerable.Range(0, 43).Select(i => saved[2 * i] << 8 | saved[2 * i + 1]).ToArray();
             try
             {
                 // 写入的是界面上的值: 未显示的寄存器写 0；寄存器 21 低字节在前 (NOTES §4: 保留)
@@ -398,7 +365,6 @@ namespace BRAVETO.Tests
             finally
             {
                 Close(f);
-                RestoreParams(saved);
             }
         }
 
@@ -466,33 +432,26 @@ namespace BRAVETO.Tests
                 new { Series = 1, Model = 2, Do = "button_0400_Do", N = 4 },
                 new { Series = 0, Model = 2, Do = "button_S4400_Do", N = 4 },
             };
-            try
+            foreach (var c in cases)
             {
-                foreach (var c in cases)
+                From_LORA4XX f = Open(c.Series, c.Model);
+                try
                 {
-                    From_LORA4XX f = Open(c.Series, c.Model);
-                    try
-                    {
-                        string[] all = Enumerable.Range(0, c.N).Select(i => c.Do + "0" + i).ToArray();
-                        int mask = (1 << c.N) - 1;
-                        Set(f, c.Do + "01", "01 05 00 01 FF 00", null);
-                        Assert.True(Bench.Wait(() => Red(f, c.Do + "01")));
-                        Set(f, c.Do + "01", "01 05 00 01 00 00", null);
-                        Assert.True(Bench.Wait(() => !Red(f, c.Do + "01")));
-                        Set(f, c.Do + "AllOn", "01 0F 00 00 00 " + c.N.ToString("X2") + " 01 " + mask.ToString("X2"), null);
-                        Assert.True(Bench.Wait(() => all.All(b => Red(f, b))));
-                        Set(f, c.Do + "AllOff", "01 0F 00 00 00 " + c.N.ToString("X2") + " 01 00", null);
-                        Assert.True(Bench.Wait(() => all.All(b => !Red(f, b))));
-                    }
-                    finally
-                    {
-                        Close(f);
-                    }
+                    string[] all = Enumerable.Range(0, c.N).Select(i => c.Do + "0" + i).ToArray();
+                    int mask = (1 << c.N) - 1;
+                    Set(f, c.Do + "01", "01 05 00 01 FF 00", null);
+                    Assert.True(Bench.Wait(() => Red(f, c.Do + "01")));
+                    Set(f, c.Do + "01", "01 05 00 01 00 00", null);
+                    Assert.True(Bench.Wait(() => !Red(f, c.Do + "01")));
+                    Set(f, c.Do + "AllOn", "01 0F 00 00 00 " + c.N.ToString("X2") + " 01 " + mask.ToString("X2"), null);
+                    Assert.True(Bench.Wait(() => all.All(b => Red(f, b))));
+                    Set(f, c.Do + "AllOff", "01 0F 00 00 00 " + c.N.ToString("X2") + " 01 00", null);
+                    Assert.True(Bench.Wait(() => all.All(b => !Red(f, b))));
                 }
-            }
-            finally
-            {
-                Tcp(0x0F, 0, 0, 0, 8, 1, 0);
+                finally
+                {
+                    Close(f);
+                }
             }
         }
 
@@ -508,33 +467,26 @@ namespace BRAVETO.Tests
                 new { Series = 0, Model = 4, Ao = "S0022", Org = 0, N = 2, Single = new[] { 1 } },
                 new { Series = 0, Model = 5, Ao = "S0044", Org = 0, N = 4, Single = new[] { 1, 3 } },
             };
-            try
+            foreach (var c in cases)
             {
-                foreach (var c in cases)
+                From_LORA4XX f = Open(c.Series, c.Model);
+                try
                 {
-                    From_LORA4XX f = Open(c.Series, c.Model);
-                    try
+                    foreach (int ch in c.Single)
                     {
-                        foreach (int ch in c.Single)
-                        {
-                            Type(f, "textBox_" + c.Ao + "_AoW0" + ch, (1000 + ch).ToString());
-                            Set(f, "button_" + c.Ao + "_Ao0" + ch, "01 06 " + Hex(c.Org + ch, 1000 + ch), null);
-                            Assert.True(Bench.Wait(() => Text(f, "textBox_" + c.Ao + "_AoR0" + ch) == (1000 + ch).ToString()), c.Ao + ch);
-                        }
-                        int[] block = Enumerable.Range(0, c.N).Select(i => 2000 + i).ToArray();
-                        for (int i = 0; i < c.N; i++) Type(f, "textBox_" + c.Ao + "_AoW0" + i, block[i].ToString());
-                        Set(f, "button_" + c.Ao + "_AoAll", "01 10 " + Hex(c.Org, c.N) + " " + (2 * c.N).ToString("X2") + " " + Hex(block), null);
-                        Assert.True(Bench.Wait(() => Enumerable.Range(0, c.N).All(i => Text(f, "textBox_" + c.Ao + "_AoR0" + i) == block[i].ToString())), c.Ao);
+                        Type(f, "textBox_" + c.Ao + "_AoW0" + ch, (1000 + ch).ToString());
+                        Set(f, "button_" + c.Ao + "_Ao0" + ch, "01 06 " + Hex(c.Org + ch, 1000 + ch), null);
+                        Assert.True(Bench.Wait(() => Text(f, "textBox_" + c.Ao + "_AoR0" + ch) == (1000 + ch).ToString()), c.Ao + ch);
                     }
-                    finally
-                    {
-                        Close(f);
-                    }
+                    int[] block = Enumerable.Range(0, c.N).Select(i => 2000 + i).ToArray();
+                    for (int i = 0; i < c.N; i++) Type(f, "textBox_" + c.Ao + "_AoW0" + i, block[i].ToString());
+                    Set(f, "button_" + c.Ao + "_AoAll", "01 10 " + Hex(c.Org, c.N) + " " + (2 * c.N).ToString("X2") + " " + Hex(block), null);
+                    Assert.True(Bench.Wait(() => Enumerable.Range(0, c.N).All(i => Text(f, "textBox_" + c.Ao + "_AoR0" + i) == block[i].ToString())), c.Ao);
                 }
-            }
-            finally
-            {
-                Tcp(new byte[] { 0x10, 0, 0, 0, 8, 16 }.Concat(new byte[16]).ToArray());
+                finally
+                {
+                    Close(f);
+                }
             }
         }
 
@@ -542,7 +494,6 @@ namespace BRAVETO.Tests
         [Fact]
         public void Lora8862Setters()
         {
-            byte[] saved = SaveParams();
             From_LORA4XX f = Open(1, 0);
             try
             {
@@ -558,7 +509,6 @@ namespace BRAVETO.Tests
             finally
             {
                 Close(f);
-                RestoreParams(saved);
             }
         }
     }

@@ -510,12 +510,6 @@ namespace BRAVETO.Tests
                 Send(f, "button15", "RTU< 01 29 00 13 00 0F");
                 Pick(f, "comboBox_mode", 1);
                 Send(f, "button6", "RTU< 01 29 00 14 00 01");
-                // 地址: 低字、高字两帧 (字节顺序如代码, 低字节在前). 两帧之间界面线程 Sleep(1000),
-                // 定时器的 Invoke 期间被挡住, 之后高字帧常与别的帧连在一起发出, 替身 (如设备) 不应答: 只查发出的请求
-                Set(f, "textBox_addrLow", "12345678");
-                int mark = Bench.LogMark();
-                Click(f, "button9");
-                Assert.True(Bench.WaitRx(mark, "RTU< 01 29 00 15 34 12") && Bench.WaitRx(mark, "RTU< 01 29 00 16 78 56"), "address");
                 Pick(f, "comboBox_dk", 5);
                 Send(f, "button10", "RTU< 01 29 00 17 00 05");
                 Pick(f, "comboBox_ExK", 2);
@@ -560,6 +554,13 @@ namespace BRAVETO.Tests
                 Send(f, "buttonSetLoraRemote", "RTU< 01 29 00 1C 00 01");
                 Pick(f, "comboBoxSetLoraCom", 1);
                 Send(f, "buttonSetLoraCom", "RTU< 01 29 00 0F 00 01");
+
+                // 地址: 低字、高字两帧 (字节顺序如代码, 低字节在前). 两帧之间界面线程 Sleep(1000),
+                // 定时器的 Invoke 期间被挡住, 之后高字帧常与别的帧连在一起发出, 替身 (如设备) 不应答: 只查发出的请求, 放在最后
+                Set(f, "textBox_addrLow", "12345678");
+                int mark = Bench.LogMark();
+                Click(f, "button9");
+                Assert.True(Bench.WaitRx(mark, "RTU< 01 29 00 15 34 12") && Bench.WaitRx(mark, "RTU< 01 29 00 16 78 56"), "address");
             }
             finally
             {
