@@ -175,31 +175,18 @@ namespace BRAVETO
 
         public int decodeModbusRtuMsg(int offset, byte[] buf, int len)
         {
-            if (buf == null || len < 4 || offset + len > buf.Length)
-            {
-                return 1;
-            }
-            if (buf[offset] != regNode)
-            {
-                return 1;
-            }
-            int n = getAckLen(buf, offset, len);
-            if (n <= 0 || n + 2 > len)
-            {
-                return 1;
-            }
-            UInt16 crc = getModbusCrc16(buf, offset, n);
-            if (buf[offset + n] != (byte)(crc & 0xff) || buf[offset + n + 1] != (byte)((crc >> 8) & 0xff))
-            {
-                return 3;
-            }
-            return getAckType(buf, offset);
+            return decodeModbusMsg(offset, buf, len, 2);
         }
 
-        //buf 已去掉 MBAP 头, 从单元标识开始
+        //buf 已去掉 MBAP 头, 从单元标识开始, 无校验码
         public int decodeModbusTcpMsg(int offset, byte[] buf, int len)
         {
-            if (buf == null || len < 2 || offset + len > buf.Length)
+            return decodeModbusMsg(offset, buf, len, 0);
+        }
+
+        private int decodeModbusMsg(int offset, byte[] buf, int len, int crcLen)
+        {
+            if (buf == null || len < 2 + crcLen || offset + len > buf.Length)
             {
                 return 1;
             }
@@ -208,9 +195,17 @@ namespace BRAVETO
                 return 1;
             }
             int n = getAckLen(buf, offset, len);
-            if (n <= 0 || n > len)
+            if (n <= 0 || n + crcLen > len)
             {
                 return 1;
+            }
+            if (crcLen > 0)
+            {
+                UInt16 crc = getModbusCrc16(buf, offset, n);
+                if (buf[offset + n] != (byte)(crc & 0xff) || buf[offset + n + 1] != (byte)((crc >> 8) & 0xff))
+                {
+                    return 3;
+                }
             }
             return getAckType(buf, offset);
         }
