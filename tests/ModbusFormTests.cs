@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -117,7 +116,7 @@ namespace BRAVETO.Tests
 
         static IEnumerable<int[]> Replies(int mark)
         {
-            return File.ReadAllLines(Environment.GetEnvironmentVariable("BRAVETO_DEVICE_LOG")).Skip(mark)
+            return Bench.Log(mark)
                 .Where(l => l.StartsWith("RTU> ") || l.StartsWith("TCP> "))
                 .Select(l => l.Substring(5).Split(' ').Skip(l.StartsWith("TCP") ? 6 : 0).Select(x => Convert.ToInt32(x, 16)).ToArray())
                 .Where(b => b[1] == 0x28);

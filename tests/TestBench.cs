@@ -118,7 +118,13 @@ namespace BRAVETO.Tests
         // 设备替身自 mark 起收到的请求 (十六进制, 如 "RTU< 01 29 00 13 00 0A")
         public static bool WaitRx(int mark, string prefix, int ms = 5000)
         {
-            return Wait(() => File.ReadAllLines(LogPath).Skip(mark).Any(l => l.StartsWith(prefix)), ms);
+            return Wait(() => Log(mark).Any(l => l.StartsWith(prefix)), ms);
+        }
+
+        // 设备替身自 mark 起的收发记录
+        public static IEnumerable<string> Log(int mark)
+        {
+            return File.ReadAllLines(LogPath).Skip(mark);
         }
 
         // 暂停 / 继续设备替身进程 (模拟设备停止应答)
